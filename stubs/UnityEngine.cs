@@ -1,10 +1,11 @@
 // Stand-in for the Unity engine and its player: each argument is one frame's tilt, -invert sets invert.
+using System.Reflection;
 using UnityEngine;
 var m=new SlowMotionBackgroundMovement();
 foreach(var a in args){
 	if(a=="-invert"){m.invert=true;continue;}
 	Input.acceleration.x=float.Parse(a);
-	m.GetType().GetMethod("Update",System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Instance).Invoke(m,null);
+	m.GetType().GetMethod("Update",BindingFlags.NonPublic|BindingFlags.Instance).Invoke(m,null);
 	System.Console.WriteLine(m.gameObject.GetComponent<RectTransform>().anchoredPosition.x);
 }
 namespace UnityEngine{
