@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine and its player: each argument is one frame's tilt, -invert sets invert.
+// Stand-in for the Unity engine and its player.
 using System.Reflection;
 using UnityEngine;
 var m=new SlowMotionBackgroundMovement();
